@@ -1,0 +1,39 @@
+/* Stand-in for the Windows shell's shell32.dll and kernel32.dll: ShellExecuteEx and GetLastError,
+   as OpenWithDialog calls them. Built into libshell32.so, with libkernel32.so a link to it, so that
+   both names load one library and share its last error. */
+#include <stdio.h>
+#include <unistd.h>
+
+#define ERROR_FILE_NOT_FOUND 2
+
+typedef struct {
+    int cbSize;
+    unsigned int fMask;
+    void *hwnd;
+    const char *lpVerb;
+    const char *lpFile;
+    const char *lpParameters;
+    const char *lpDirectory;
+    unsigned int nShow;
+    void *hInstApp, *lpIDList, *lpClass, *hkeyClass;
+    int dwHotKey;
+    void *hIcon, *hProcess;
+} SHELLEXECUTEINFO;
+
+static unsigned int last_error;
+
+int ShellExecuteEx(SHELLEXECUTEINFO *info)
+{
+    if (info->lpFile == NULL || access(info->lpFile, F_OK) != 0) {
+        last_error = ERROR_FILE_NOT_FOUND;
+        return 0;
+    }
+    printf("%s %s\n", info->lpVerb ? info->lpVerb : "open", info->lpFile);
+    fflush(stdout);
+    return 1;
+}
+
+unsigned int GetLastError(void)
+{
+    return last_error;
+}
