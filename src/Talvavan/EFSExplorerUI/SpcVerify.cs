@@ -87,7 +87,7 @@ namespace Talvavan.EFSExplorerUI
 
         private void SpcVerify_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && SpcVerifyButtonOK.Enabled)
             {
                 SpcVerifyButtonOK_Click(SpcVerifyButtonOK, new EventArgs());
             }
