@@ -14,8 +14,22 @@ namespace EFSExplorerUI.Tests
 
         // Shows the dialog modally, as the EFS Explorer does, and runs the steps once it is up.
         // Returns the DialogResult that the steps left: None when the dialog stayed open, which this
-        // then closes.
+        // then closes. After twenty seconds the newest open form is closed each second, so that no
+        // test hangs.
         public static DialogResult ShowDialog(Form dialog, Action steps)
+        {
+            using (new System.Threading.Timer(state => CloseNewestForm(), null, 20000, 1000))
+                return ShowDialogSteps(dialog, steps);
+        }
+
+        static void CloseNewestForm()
+        {
+            Form newest = OpenForms().LastOrDefault();
+            if (newest != null && newest.IsHandleCreated)
+                newest.BeginInvoke((Action)newest.Close);
+        }
+
+        static DialogResult ShowDialogSteps(Form dialog, Action steps)
         {
             DialogResult result = DialogResult.None;
             ExceptionDispatchInfo failure = null;
