@@ -58,41 +58,34 @@ namespace EFSExplorerUI.Tests
         public void OkNeedsBothPathsAndCancelEmptiesThem()
         {
             string[] messages = new string[2];
-            DialogResult[] results = new DialogResult[3];
+            DialogResult[] afterOk = new DialogResult[2];
             using (CreateFile dialog = new CreateFile())
             {
-                results[0] = Ui.ShowDialog(dialog, () =>
+                DialogResult result = Ui.ShowDialog(dialog, () =>
                 {
-                    Ui.Find<TextBox>(dialog, "TextBoxLocalPath").Text = "   ";
+                    TextBox local = Ui.Find<TextBox>(dialog, "TextBoxLocalPath");
+                    Button ok = Ui.Find<Button>(dialog, "ButtonOK");
+                    local.Text = "   ";
                     dialog.SetRemotePath("/nv/nv.cfg");
                     Ui.OnNextDialog(messageBox => { messages[0] = Ui.MessageText(messageBox); messageBox.Close(); });
-                    Ui.Find<Button>(dialog, "ButtonOK").PerformClick();
-                });
-            }
-            using (CreateFile dialog = new CreateFile())
-            {
-                results[1] = Ui.ShowDialog(dialog, () =>
-                {
-                    Ui.Find<TextBox>(dialog, "TextBoxLocalPath").Text = @"C:\efs\nv.cfg";
+                    ok.PerformClick();
+                    afterOk[0] = dialog.DialogResult;
+                    local.Text = @"C:\efs\nv.cfg";
+                    dialog.SetRemotePath("");
                     Ui.OnNextDialog(messageBox => { messages[1] = Ui.MessageText(messageBox); messageBox.Close(); });
-                    Ui.Find<Button>(dialog, "ButtonOK").PerformClick();
-                });
-            }
-            using (CreateFile dialog = new CreateFile())
-            {
-                dialog.SetRemotePath("/nv/nv.cfg");
-                results[2] = Ui.ShowDialog(dialog, () =>
-                {
-                    Ui.Find<TextBox>(dialog, "TextBoxLocalPath").Text = @"C:\efs\nv.cfg";
+                    ok.PerformClick();
+                    afterOk[1] = dialog.DialogResult;
+                    dialog.SetRemotePath("/nv/nv.cfg");
                     Ui.Find<Button>(dialog, "ButtonCancel").PerformClick();
                 });
+
+                Assert.Equal("The localhost EFS file is empty. Verify the file contents and try again", messages[0]);
+                Assert.Equal("The remote EFS file is empty. Verify the file contents and try again", messages[1]);
+                Assert.Equal(new[] { DialogResult.None, DialogResult.None }, afterOk);
+                Assert.Equal(DialogResult.Cancel, result);
                 Assert.Equal("", dialog.GetLocalHostPath());
                 Assert.Equal("", dialog.GetRemoteEfsPath());
             }
-
-            Assert.Equal("The localhost EFS file is empty. Verify the file contents and try again", messages[0]);
-            Assert.Equal("The remote EFS file is empty. Verify the file contents and try again", messages[1]);
-            Assert.Equal(new[] { DialogResult.None, DialogResult.None, DialogResult.Cancel }, results);
         }
 
         [Fact]

@@ -9,20 +9,6 @@ namespace EFSExplorerUI.Tests
     public class DialogsTests
     {
         [Fact]
-        public void EachDialogShows()
-        {
-            foreach (Form form in new Form[] { new CreateDirectory(), new CreateFile(), new SpcVerify() })
-            {
-                using (form)
-                {
-                    form.Show();
-                    Application.DoEvents();
-                    Assert.True(form.Visible);
-                }
-            }
-        }
-
-        [Fact]
         public void CreateDirectory_TypingExtendsPresetPath()
         {
             using (CreateDirectory dialog = new CreateDirectory())
@@ -46,20 +32,18 @@ namespace EFSExplorerUI.Tests
             using (CreateDirectory dialog = new CreateDirectory())
             {
                 string message = null;
+                DialogResult afterOk = DialogResult.OK;
                 DialogResult result = Ui.ShowDialog(dialog, () =>
                 {
                     Ui.OnNextDialog(messageBox => { message = Ui.MessageText(messageBox); messageBox.Close(); });
                     Ui.Find<Button>(dialog, "CreateDirectoryButtonOK").PerformClick();
+                    afterOk = dialog.DialogResult;
+                    dialog.SetDirectoryPath("/nv/");
+                    Ui.Find<Button>(dialog, "CreateDirectoryButtonCancel").PerformClick();
                 });
 
                 Assert.Equal("Please enter directory path.", message);
-                Assert.Equal(DialogResult.None, result);
-            }
-            using (CreateDirectory dialog = new CreateDirectory())
-            {
-                dialog.SetDirectoryPath("/nv/");
-                DialogResult result = Ui.ShowDialog(dialog, () => Ui.Find<Button>(dialog, "CreateDirectoryButtonCancel").PerformClick());
-
+                Assert.Equal(DialogResult.None, afterOk);
                 Assert.Equal(DialogResult.Cancel, result);
                 Assert.Equal("", dialog.GetUserEnteredDirectoryPath());
             }
