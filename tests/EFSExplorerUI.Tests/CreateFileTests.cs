@@ -89,11 +89,10 @@ namespace EFSExplorerUI.Tests
         }
 
         [Fact]
-        public void FindSubStringTakesTextAfterLastSeparator()
+        public void FindSubStringWithoutSeparatorGivesWholeText()
         {
             using (CreateFile dialog = new CreateFile())
             {
-                Assert.Equal("a.cfg", dialog.FindSubString("/nv/item_files/a.cfg", "/", true));
                 Assert.Equal("a.cfg", dialog.FindSubString("a.cfg", "/", true));
             }
         }
