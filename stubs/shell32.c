@@ -24,11 +24,11 @@ static unsigned int last_error;
 
 int ShellExecuteEx(SHELLEXECUTEINFO *info)
 {
-    if (info->lpFile == NULL || access(info->lpFile, F_OK) != 0) {
+    if (access(info->lpFile, F_OK) != 0) {
         last_error = ERROR_FILE_NOT_FOUND;
         return 0;
     }
-    printf("%s %s\n", info->lpVerb ? info->lpVerb : "open", info->lpFile);
+    printf("%s %s\n", info->lpVerb, info->lpFile);
     fflush(stdout);
     return 1;
 }
