@@ -22,6 +22,10 @@ namespace EFSExplorerUI.Tests
                     TextBox local = Ui.Find<TextBox>(dialog, "TextBoxLocalPath");
                     local.Text = @"C:\efs\nv.cfg";
                     Ui.PressKey(local, Keys.Return);
+                    // Enter moved the focus to OK; back in the box, a second Enter names the same file
+                    // again, not a second one behind it.
+                    local.Focus();
+                    Ui.PressKey(local, Keys.Return);
                     overwrite.Checked = true;
                     Ui.Find<Button>(dialog, "ButtonOK").PerformClick();
                 });
@@ -38,6 +42,7 @@ namespace EFSExplorerUI.Tests
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             File.WriteAllText(Path.Combine(folder, "nv.cfg"), "");
+            File.WriteAllText(Path.Combine(folder, "a.cfg"), "");
             // A Windows path: the dialog finds the file through MONO_IOMAP.
             string picked = folder + @"\nv.cfg";
             using (CreateFile dialog = new CreateFile())
@@ -45,6 +50,9 @@ namespace EFSExplorerUI.Tests
                 dialog.SetRemotePath("/nv/");
                 Ui.ShowDialog(dialog, () =>
                 {
+                    // The second pick replaces the file name that the first put behind "/nv/".
+                    Ui.OnNextDialog(fileDialog => Ui.PickFile(fileDialog, folder + @"\a.cfg"));
+                    Ui.Find<Button>(dialog, "ButtonBrowse").PerformClick();
                     Ui.OnNextDialog(fileDialog => Ui.PickFile(fileDialog, picked));
                     Ui.Find<Button>(dialog, "ButtonBrowse").PerformClick();
                 });

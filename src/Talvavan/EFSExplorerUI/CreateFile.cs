@@ -80,9 +80,9 @@ private void CreateFileButtonBrowse_Click(object sender, EventArgs e)
                 string fileStr = FindSubString(TextBoxLocalPath.Text, "\\", true);
                 if (!String.IsNullOrEmpty(fileStr))
                 {
-                    // Appends rather than replaces, so a directory prefix already in the remote
-                    // box is kept in front of the file name.
-                    TextBoxRemotePath.Text += fileStr;
+                    // Replaces only the text after the last '/', so a directory prefix already in
+                    // the remote box is kept in front of the file name.
+                    TextBoxRemotePath.Text = TextBoxRemotePath.Text.Substring(0, TextBoxRemotePath.Text.LastIndexOf('/') + 1) + fileStr;
                     TextBoxRemotePath.Select(0, 0);
                     ButtonOK.Focus();
                 }
@@ -208,7 +208,7 @@ private void TextBoxLocalPath_KeyDown(object sender, KeyEventArgs e)
         string fileStr = FindSubString(TextBoxLocalPath.Text, "\\", true);
         if (!String.IsNullOrEmpty(fileStr))
         {
-            TextBoxRemotePath.Text += fileStr;
+            TextBoxRemotePath.Text = TextBoxRemotePath.Text.Substring(0, TextBoxRemotePath.Text.LastIndexOf('/') + 1) + fileStr;
             TextBoxRemotePath.Select(0, 0);
             ButtonOK.Focus();
         }
