@@ -1,6 +1,8 @@
 /* Stand-in for the Windows shell's shell32.dll and kernel32.dll: ShellExecuteEx and GetLastError,
-   as OpenWithDialog calls them. Built into libshell32.so, with libkernel32.so a link to it, so that
-   both names load one library and share its last error. */
+   as OpenWithDialog declares them. Built into libshell32.so, with libkernel32.so a link to it, so that
+   both names load one library and share its last error. A failure also leaves the error in errno,
+   where Mono's SetLastError marshalling reads it for Marshal.GetLastWin32Error. */
+#include <errno.h>
 #include <stdio.h>
 #include <unistd.h>
 
@@ -25,7 +27,7 @@ static unsigned int last_error;
 int ShellExecuteEx(SHELLEXECUTEINFO *info)
 {
     if (access(info->lpFile, F_OK) != 0) {
-        last_error = ERROR_FILE_NOT_FOUND;
+        errno = last_error = ERROR_FILE_NOT_FOUND;
         return 0;
     }
     printf("%s %s\n", info->lpVerb, info->lpFile);

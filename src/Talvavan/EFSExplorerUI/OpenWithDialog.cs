@@ -81,9 +81,9 @@ namespace Talvavan.EFSExplorerUI
             // invoke the dialog
             if( !ShellExecuteEx(ref m_shellExecuteInfo) )
             {
-                // Reads the thread's last error right after the failed call; any Win32 call in
-                // between could overwrite it.
-                uint uiLastError = GetLastError();
+                // Reads the last error that the marshaller saved right after the failed call
+                // (SetLastError), before any other call could overwrite it.
+                uint uiLastError = (uint)Marshal.GetLastWin32Error();
                 // Only failures update this message, so after a later success it still holds the
                 // previous error.
                 m_errorMsg = "The last Win32 Error was " + uiLastError.ToString();
