@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
-using Talvavan.PCATApp.Log;
-using LogPri = Talvavan.PCATApp.Log.LogPri;
 
 namespace Talvavan.EFSExplorerUI
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
-using Talvavan.PCATApp.Log;
-using LogPri = Talvavan.PCATApp.Log.LogPri;
 
 namespace Talvavan.EFSExplorerUI
 {
