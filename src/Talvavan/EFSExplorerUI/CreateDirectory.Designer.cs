@@ -114,7 +114,7 @@ namespace Talvavan.EFSExplorerUI
             // 
             this.LabelPath.AutoSize = true;
             this.LabelPath.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.LabelPath.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(51)))), ((int)(((byte)(51)))));
+            this.LabelPath.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
             this.LabelPath.Location = new System.Drawing.Point(10, 63);
             this.LabelPath.Name = "LabelPath";
             this.LabelPath.Size = new System.Drawing.Size(232, 17);
@@ -125,7 +125,7 @@ namespace Talvavan.EFSExplorerUI
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238)))));
+            this.BackColor = System.Drawing.Color.FromArgb(238, 238, 238);
             this.ClientSize = new System.Drawing.Size(448, 170);
             this.ControlBox = false;
             this.Controls.Add(this.LabelPath);
