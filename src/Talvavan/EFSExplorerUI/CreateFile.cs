@@ -203,7 +203,7 @@ internal void SetLocalHostPath(string remoteEfsFile)
 private void TextBoxLocalPath_KeyDown(object sender, KeyEventArgs e)
 {
     // Enter fills in the remote name the same way Browse does, but only in the upload direction.
-    if (e.KeyCode == (Keys.Return) && !isFileCopyToPC)
+    if (e.KeyCode == Keys.Return && !isFileCopyToPC)
     {
         string fileStr = FindSubString(TextBoxLocalPath.Text, "\\", true);
         if (!String.IsNullOrEmpty(fileStr))
